@@ -1,0 +1,43 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using ZenriRen;
+using Xunit;
+
+namespace ConfigureTools.Tests
+{
+    /// <summary>
+    /// 测试用: 按窗体的方式连接数据库, 准备数据, 查找控件, 触发受保护的事件方法
+    /// </summary>
+    public static class TestDb
+    {
+        public static CommClass Comm()
+        {
+            IniFileOperation ini = new IniFileOperation(AppDomain.CurrentDomain.BaseDirectory + @"\config.ini");
+            return new CommClass(ini.ReadString("Connect", "Connect", ""));
+        }
+
+        /// <summary>
+        /// 清空各表, 再执行给出的 SQL
+        /// </summary>
+        public static CommClass Reset(params string[] sqls)
+        {
+            CommClass comm = Comm();
+            foreach (string table in new[] { "wfinfo", "wttypeinfo", "proxypcinfo", "wtinfo", "user_info", "user_level" })
+                Assert.Equal("0", comm.RunSql("delete from " + table));
+            foreach (string sql in sqls)
+                Assert.Equal("0", comm.RunSql(sql));
+            return comm;
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)parent.Controls.Find(name, true)[0];
+        }
+
+        public static void Raise(object target, string method, EventArgs e)
+        {
+            target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
+        }
+    }
+}
