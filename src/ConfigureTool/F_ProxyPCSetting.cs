@@ -205,6 +205,7 @@ namespace ZenriRen.SCADA.Central_Monitor
 
         private void b_Synchronous_Click(object sender, EventArgs e)
         {
+            EDataLoad();
         }
 
         private void dg_Data_CellClick(object sender, DataGridViewCellEventArgs e)
