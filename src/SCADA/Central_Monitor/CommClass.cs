@@ -164,7 +164,7 @@ namespace ZenriRen
 
         public string RunProduce(string ProduceNameSql, string ReturnName)
         {
-            return "";
+            return GetTableRow(ProduceNameSql)[ReturnName].ToString();
         }
 
         /// <summary>
@@ -293,6 +293,10 @@ namespace ZenriRen
         /// <param name="lbx">ListBox控件</param>
         public void BindListBox(string str_Sql, string Text_Field, string Value_Field, ListBox lbx)
         {
+            GetTable(str_Sql);
+            lbx.DataSource = dt.DefaultView;
+            lbx.DisplayMember = Text_Field;
+            lbx.ValueMember = Value_Field;
         }
 
         //得到父目录
@@ -441,7 +445,7 @@ namespace ZenriRen
             System.Security.Cryptography.MD5CryptoServiceProvider md5 = new
             System.Security.Cryptography.MD5CryptoServiceProvider();
             byte[] OutBytes = md5.ComputeHash(data);
-            return OutBytes.ToString();
+            return BitConverter.ToString(OutBytes).Replace("-", "");
         }
 
     }
