@@ -9,14 +9,6 @@ namespace ConfigureTools.Tests
 {
     public class F_ProxyPCSettingTests
     {
-        static F_ProxyPCSetting Open()
-        {
-            F_ProxyPCSetting form = new F_ProxyPCSetting();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static CommClass TwoPCs()
         {
             return Reset("insert into proxypcinfo values(1, '10.0.0.1', '代理机1', ''), (5, '10.0.0.5', '代理机5', '备注')");
@@ -32,7 +24,7 @@ namespace ConfigureTools.Tests
         public void Shown_FillsGrid()
         {
             TwoPCs();
-            using (F_ProxyPCSetting form = Open())
+            using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
             {
                 DataGridView grid = Find<DataGridView>(form, "dg_Data");
                 Assert.Equal("代理机5", grid[grid.Columns["proxypcname"].Index, 1].Value);
@@ -44,7 +36,7 @@ namespace ConfigureTools.Tests
         public void Add_InsertsNextNumber_AndNothingWhenNameOrAddressMissingOrTaken()
         {
             CommClass comm = TwoPCs();
-            using (F_ProxyPCSetting form = Open())
+            using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
             {
                 Button add = Find<Button>(form, "b_Add");
                 SetIP(form, "192", "168", "0", "7");
@@ -69,7 +61,7 @@ namespace ConfigureTools.Tests
         public void AddressParts_KeepRangeMoveOnAndTakeOnlyDigits()
         {
             Reset();
-            using (F_ProxyPCSetting form = Open())
+            using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
             {
                 string[] kept = { "1", "0", "0", "1" };
                 string[] cleared = { "0", "256", "256", "0" };
@@ -101,7 +93,7 @@ namespace ConfigureTools.Tests
         public void ClickMarks_DoubleClickFills_UpdateWrites()
         {
             CommClass comm = TwoPCs();
-            using (F_ProxyPCSetting form = Open())
+            using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
             {
                 DataGridView grid = Find<DataGridView>(form, "dg_Data");
                 grid.CurrentCell = grid[0, 1];
@@ -136,7 +128,7 @@ namespace ConfigureTools.Tests
         public void Delete_RemovesCurrentRow()
         {
             CommClass comm = TwoPCs();
-            using (F_ProxyPCSetting form = Open())
+            using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
             {
                 DataGridView grid = Find<DataGridView>(form, "dg_Data");
                 grid.CurrentCell = grid[1, 1];
@@ -151,7 +143,7 @@ namespace ConfigureTools.Tests
         public void ClearSynchronousAndClose()
         {
             CommClass comm = TwoPCs();
-            F_ProxyPCSetting form = Open();
+            F_ProxyPCSetting form = Open<F_ProxyPCSetting>();
             Find<TextBox>(form, "tb_PCName").Text = "x";
             SetIP(form, "1", "2", "3", "4");
             Find<TextBox>(form, "tb_Remark").Text = "y";

@@ -9,19 +9,11 @@ namespace ConfigureTools.Tests
 {
     public class F_WFSettingTests
     {
-        static F_WFSetting Open()
-        {
-            F_WFSetting form = new F_WFSetting();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         [Fact]
         public void Shown_FillsFieldsFromFirstRow()
         {
             Reset("insert into wfinfo values('WF01', '东山风场', '投资方', 33, '东山', 49.5, '备注', '地址', '张三', '李四', '', 'li@mail.com')");
-            using (F_WFSetting form = Open())
+            using (F_WFSetting form = Open<F_WFSetting>())
             {
                 TextBox id = Find<TextBox>(form, "tb_WfId");
                 Assert.Equal("WF01", id.Text);
@@ -34,7 +26,7 @@ namespace ConfigureTools.Tests
             }
 
             Reset();
-            using (F_WFSetting form = Open())
+            using (F_WFSetting form = Open<F_WFSetting>())
             {
                 Assert.Equal("", Find<TextBox>(form, "tb_WfId").Text);
                 Assert.False(Find<TextBox>(form, "tb_WfId").ReadOnly);
@@ -45,7 +37,7 @@ namespace ConfigureTools.Tests
         public void Sure_InsertsThenUpdates_AndSurvivesRefusedNumber()
         {
             ZenriRen.CommClass comm = Reset();
-            using (F_WFSetting form = Open())
+            using (F_WFSetting form = Open<F_WFSetting>())
             {
                 Find<TextBox>(form, "tb_WfId").Text = "WF01";
                 Find<TextBox>(form, "tb_WfName").Text = "东山风场";
@@ -73,7 +65,7 @@ namespace ConfigureTools.Tests
         public void CountTakesOnlyDigitsDotBackspaceEnter()
         {
             Reset();
-            using (F_WFSetting form = Open())
+            using (F_WFSetting form = Open<F_WFSetting>())
             {
                 foreach (string name in new[] { "tb_WtCount", "tb_Capability" })
                 {
@@ -97,7 +89,7 @@ namespace ConfigureTools.Tests
         public void StatusClockShowsTheTimeEverySecond()
         {
             Reset();
-            using (F_WFSetting form = Open())
+            using (F_WFSetting form = Open<F_WFSetting>())
             {
                 ToolStripItem time = Find<StatusStrip>(form, "statusStrip1").Items["TSL_Time"];
                 DateTime end = DateTime.Now.AddSeconds(1.5);
@@ -112,7 +104,7 @@ namespace ConfigureTools.Tests
         public void CloseClosesTheWindow()
         {
             Reset();
-            F_WFSetting form = Open();
+            F_WFSetting form = Open<F_WFSetting>();
             Find<Button>(form, "b_Close").PerformClick();
             Assert.True(form.IsDisposed);
         }

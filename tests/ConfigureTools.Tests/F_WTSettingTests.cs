@@ -20,14 +20,6 @@ namespace ConfigureTools.Tests
             return comm;
         }
 
-        static F_WTSetting Open()
-        {
-            F_WTSetting form = new F_WTSetting();
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         static void Fill(Form form, string id, string name)
         {
             Find<TextBox>(form, "tb_WTID").Text = id;
@@ -43,7 +35,7 @@ namespace ConfigureTools.Tests
         public void Shown_FillsListsAndIdsFollowSelection()
         {
             Setup();
-            using (F_WTSetting form = Open())
+            using (F_WTSetting form = Open<F_WTSetting>())
             {
                 Assert.Equal(new object[] { "东山风场", "西山风场" }, Find<ComboBox>(form, "cb_WFName").Items.Cast<object>().ToArray());
                 Assert.Equal("FD77", Find<ComboBox>(form, "cb_ProtocolName").Text);
@@ -60,7 +52,7 @@ namespace ConfigureTools.Tests
         public void Add_InsertsWithSelectedIds_AndNothingWhenFieldEmpty()
         {
             CommClass comm = Setup();
-            using (F_WTSetting form = Open())
+            using (F_WTSetting form = Open<F_WTSetting>())
             {
                 Fill(form, "WT01", "1号风机");
                 Find<TextBox>(form, "tb_Latitude").Text = "";
@@ -82,7 +74,7 @@ namespace ConfigureTools.Tests
         public void ListPage_ShowsTurbinesOrderedById()
         {
             Setup("insert into wtinfo(wfid, wtid, wtname) values('WF01', 'WT02', 'b'), ('WF01', 'WT01', 'a')");
-            using (F_WTSetting form = Open())
+            using (F_WTSetting form = Open<F_WTSetting>())
             {
                 Find<TabControl>(form, "tC_WTInfo").SelectedTab = (TabPage)Find<TabControl>(form, "tC_WTInfo").Controls["tp_WTDataTable"];
                 DataGridView grid = Find<DataGridView>(form, "dg_Show");
@@ -95,7 +87,7 @@ namespace ConfigureTools.Tests
         public void DoubleClick_FillsFieldsAndUpdateWritesThem()
         {
             CommClass comm = Setup("insert into wtinfo values('WF02', 'WT01', '1号风机', '116.39', '39.91', '7', '2', '3', 'T2', '描述')");
-            using (F_WTSetting form = Open())
+            using (F_WTSetting form = Open<F_WTSetting>())
             {
                 TabControl tabs = Find<TabControl>(form, "tC_WTInfo");
                 tabs.SelectedTab = (TabPage)tabs.Controls["tp_WTDataTable"];
@@ -129,7 +121,7 @@ namespace ConfigureTools.Tests
         public void GroupIdTakesOnlyDigitsDotBackspaceEnter()
         {
             Setup();
-            using (F_WTSetting form = Open())
+            using (F_WTSetting form = Open<F_WTSetting>())
             {
                 foreach (char c in "09.\b\ra-")
                 {
@@ -144,7 +136,7 @@ namespace ConfigureTools.Tests
         public void CloseClosesTheWindow()
         {
             Setup();
-            F_WTSetting form = Open();
+            F_WTSetting form = Open<F_WTSetting>();
             Find<Button>(form, "b_Close").PerformClick();
             Assert.True(form.IsDisposed);
         }

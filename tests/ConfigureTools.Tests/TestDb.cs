@@ -30,6 +30,17 @@ namespace ConfigureTools.Tests
             return comm;
         }
 
+        /// <summary>
+        /// 按程序的方式建立并显示窗体
+        /// </summary>
+        public static T Open<T>() where T : Form, new()
+        {
+            T form = new T();
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true)[0];
