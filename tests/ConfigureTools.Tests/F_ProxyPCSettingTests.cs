@@ -80,12 +80,7 @@ namespace ConfigureTools.Tests
                 Find<TextBox>(form, "tb_PCIP4").Text = "254";
                 Assert.True(Find<TextBox>(form, "tb_PCName").Focused);
 
-                foreach (char c in "09\b\r.a")
-                {
-                    KeyPressEventArgs e = new KeyPressEventArgs(c);
-                    Raise(Find<TextBox>(form, "tb_PCIP3"), "OnKeyPress", e);
-                    Assert.Equal(".a".IndexOf(c) >= 0, e.Handled);
-                }
+                AssertKeys(Find<TextBox>(form, "tb_PCIP3"), "09\b\r", ".a");
             }
         }
 

@@ -67,21 +67,8 @@ namespace ConfigureTools.Tests
             Reset();
             using (F_WFSetting form = Open<F_WFSetting>())
             {
-                foreach (string name in new[] { "tb_WtCount", "tb_Capability" })
-                {
-                    foreach (char c in "09.\b\r")
-                    {
-                        KeyPressEventArgs e = new KeyPressEventArgs(c);
-                        Raise(Find<TextBox>(form, name), "OnKeyPress", e);
-                        Assert.False(e.Handled);
-                    }
-                    foreach (char c in "a-, ")
-                    {
-                        KeyPressEventArgs e = new KeyPressEventArgs(c);
-                        Raise(Find<TextBox>(form, name), "OnKeyPress", e);
-                        Assert.True(e.Handled);
-                    }
-                }
+                AssertKeys(Find<TextBox>(form, "tb_WtCount"), "09.\b\r", "a-, ");
+                AssertKeys(Find<TextBox>(form, "tb_Capability"), "09.\b\r", "a-, ");
             }
         }
 

@@ -123,12 +123,7 @@ namespace ConfigureTools.Tests
             Setup();
             using (F_WTSetting form = Open<F_WTSetting>())
             {
-                foreach (char c in "09.\b\ra-")
-                {
-                    KeyPressEventArgs e = new KeyPressEventArgs(c);
-                    Raise(Find<TextBox>(form, "tb_wtGroupId"), "OnKeyPress", e);
-                    Assert.Equal("a-".IndexOf(c) >= 0, e.Handled);
-                }
+                AssertKeys(Find<TextBox>(form, "tb_wtGroupId"), "09.\b\r", "a-");
             }
         }
 

@@ -46,6 +46,19 @@ namespace ConfigureTools.Tests
             return (T)parent.Controls.Find(name, true)[0];
         }
 
+        /// <summary>
+        /// 向文本框按键: taken 中的字符被接受, refused 中的字符被丢弃
+        /// </summary>
+        public static void AssertKeys(TextBox box, string taken, string refused)
+        {
+            foreach (char c in taken + refused)
+            {
+                KeyPressEventArgs e = new KeyPressEventArgs(c);
+                Raise(box, "OnKeyPress", e);
+                Assert.Equal(refused.IndexOf(c) >= 0, e.Handled);
+            }
+        }
+
         public static void Raise(object target, string method, EventArgs e)
         {
             target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
