@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace ZenriRen.SCADA.Central_Monitor
@@ -96,7 +97,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         /// </summary>
         private void b_Delete_Click(object sender, EventArgs e)
         {
-            if (string.IsNullOrEmpty(dg_Data.CurrentCell.Value.ToString())) return;
+            if (dg_Data.CurrentCell == null || string.IsNullOrEmpty(Convert.ToString(dg_Data.CurrentCell.Value))) return;
             string stsql = "Delete from proxypcinfo Where proxypcid = '" + dg_Data[dg_Data.Columns["proxypcid"].Index, dg_Data.CurrentCell.RowIndex].Value.ToString() + "'";
             comm.RunSql(stsql);
             EDataLoad();
@@ -127,7 +128,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         {
             if (!String.IsNullOrEmpty(tb_PCIP1.Text))
             {
-                if ((int.Parse(tb_PCIP1.Text) > 255) || (int.Parse(tb_PCIP1.Text) < 1))
+                if (!int.TryParse(tb_PCIP1.Text, NumberStyles.None, null, out int ip) || (ip > 255) || (ip < 1))
                 {
                     tb_PCIP1.Clear();
                 }
@@ -142,7 +143,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         {
             if (!String.IsNullOrEmpty(tb_PCIP2.Text))
             {
-                if ((int.Parse(tb_PCIP2.Text) > 255))
+                if (!int.TryParse(tb_PCIP2.Text, NumberStyles.None, null, out int ip) || (ip > 255))
                 {
                     tb_PCIP2.Clear();
                 }
@@ -157,7 +158,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         {
             if (!String.IsNullOrEmpty(tb_PCIP3.Text))
             {
-                if ((int.Parse(tb_PCIP3.Text) > 255))
+                if (!int.TryParse(tb_PCIP3.Text, NumberStyles.None, null, out int ip) || (ip > 255))
                 {
                     tb_PCIP3.Clear();
                 }
@@ -172,7 +173,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         {
             if (!String.IsNullOrEmpty(tb_PCIP4.Text))
             {
-                if ((int.Parse(tb_PCIP4.Text) > 255) || (int.Parse(tb_PCIP4.Text) < 1))
+                if (!int.TryParse(tb_PCIP4.Text, NumberStyles.None, null, out int ip) || (ip > 255) || (ip < 1))
                 {
                     tb_PCIP4.Clear();
                 }
@@ -194,7 +195,11 @@ namespace ZenriRen.SCADA.Central_Monitor
             {
                 string stsql = "Update proxypcinfo Set proxypcip = '" + SqlText(tb_PCIP1.Text) + "." + SqlText(tb_PCIP2.Text) + "." + SqlText(tb_PCIP3.Text) + "." + SqlText(tb_PCIP4.Text) +
                                "', proxypcname = '" + SqlText(tb_PCName.Text) + "', remarkinfo = '" + SqlText(tb_Remark.Text) + "' Where proxypcid = '" + SqlText(tb_PCID.Text) + "'";
-                comm.RunSql(stsql);
+                if (comm.RunSql(stsql) != "0")
+                {
+                    MessageBox.Show("保存失败");
+                    return;
+                }
                 EDataLoad();
                 b_Clear_Click(this, e);
                 b_Add.Enabled = true;
@@ -218,7 +223,7 @@ namespace ZenriRen.SCADA.Central_Monitor
 
         private void dg_Data_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (!string.IsNullOrEmpty(dg_Data.CurrentCell.Value.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(dg_Data.CurrentCell.Value)))
             {
                 tb_PCID.Text = dg_Data[dg_Data.Columns["proxypcid"].Index, dg_Data.CurrentCell.RowIndex].Value.ToString();
                 string[] str = dg_Data[dg_Data.Columns["proxypcip"].Index, dg_Data.CurrentCell.RowIndex].Value.ToString().Split('.');

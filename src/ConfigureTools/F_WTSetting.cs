@@ -29,7 +29,8 @@ namespace ZenriRen.SCADA.Central_Monitor
         /// 将修改或添加数据提交到数据
         /// </summary>
         /// <param name="IsUpdate"></param>
-        void eDataChange(bool IsUpdate)
+        /// <returns>是否已保存</returns>
+        bool eDataChange(bool IsUpdate)
         {
             try
             {
@@ -60,7 +61,11 @@ namespace ZenriRen.SCADA.Central_Monitor
                         s.Append(Quote(rtb_WTNarrate.Text));
                         s.Append(" Where wtid = " + Quote(tb_WTID.Text));
 
-                        comm.RunSql(s.ToString());
+                        if (comm.RunSql(s.ToString()) != "0")
+                        {
+                            MessageBox.Show("保存失败");
+                            return false;
+                        }
 
                         cb_WFName.Enabled = tb_WTName.Enabled = tb_WTID.Enabled = true;
                         b_Update.Enabled = false;
@@ -91,7 +96,11 @@ namespace ZenriRen.SCADA.Central_Monitor
                         s.Append(Quote(rtb_WTNarrate.Text));
                         s.Append(")");
 
-                        comm.RunSql(s.ToString());
+                        if (comm.RunSql(s.ToString()) != "0")
+                        {
+                            MessageBox.Show("保存失败");
+                            return false;
+                        }
                     }
 
                     tb_Latitude.Clear();
@@ -100,13 +109,14 @@ namespace ZenriRen.SCADA.Central_Monitor
                     tb_WTID.Clear();
                     tb_WTName.Clear();
                     rtb_WTNarrate.Clear();
-
+                    return true;
                 }
             }
             catch (Exception exp)
             {
                 MessageBox.Show(exp.ToString());
             }
+            return false;
         }
 
         private void F_WTSetting_Load(object sender, EventArgs e)
@@ -226,7 +236,7 @@ namespace ZenriRen.SCADA.Central_Monitor
 
             try
             {
-                eDataChange(true);
+                if (!eDataChange(true)) return;
             }
             catch (Exception exp)
             {
@@ -249,7 +259,7 @@ namespace ZenriRen.SCADA.Central_Monitor
 
         private void dg_Show_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (!string.IsNullOrEmpty(dg_Show.CurrentCell.Value.ToString()))
+            if (!string.IsNullOrEmpty(Convert.ToString(dg_Show.CurrentCell.Value)))
             {
                 eWTInfo.WFID = dg_Show[dg_Show.Columns["wfid"].Index, dg_Show.CurrentCell.RowIndex].Value.ToString();                
                 tb_WTID.Text = eWTInfo.WTID = eWTInfo.WTOrignID = dg_Show[dg_Show.Columns["wtid"].Index, dg_Show.CurrentCell.RowIndex].Value.ToString(); //存储原始号便于修改
@@ -262,9 +272,9 @@ namespace ZenriRen.SCADA.Central_Monitor
                 eWTInfo.WTType = dg_Show[dg_Show.Columns["wttype"].Index, dg_Show.CurrentCell.RowIndex].Value.ToString();
                 rtb_WTNarrate.Text = eWTInfo.WTNarrate = dg_Show[dg_Show.Columns["wtnarrate"].Index, dg_Show.CurrentCell.RowIndex].Value.ToString();
 
-                cb_WFName.Text = comm.GetTable("Select wfname From wfinfo Where wfid = " + Quote(eWTInfo.WFID)).Rows[0]["wfname"].ToString();
-                cb_ProxyPCName.Text = comm.GetTable("Select proxypcname From proxypcinfo Where proxypcid = " + Quote(eWTInfo.ProxyPCID)).Rows[0]["proxypcname"].ToString();
-                cb_ProtocolName.Text = comm.GetTable("Select * From wttypeinfo Where wttypeid = " + Quote(eWTInfo.WTType)).Rows[0]["wttypename"].ToString();
+                cb_WFName.Text = comm.GetTableRow("Select wfname From wfinfo Where wfid = " + Quote(eWTInfo.WFID))["wfname"].ToString();
+                cb_ProxyPCName.Text = comm.GetTableRow("Select proxypcname From proxypcinfo Where proxypcid = " + Quote(eWTInfo.ProxyPCID))["proxypcname"].ToString();
+                cb_ProtocolName.Text = comm.GetTableRow("Select * From wttypeinfo Where wttypeid = " + Quote(eWTInfo.WTType))["wttypename"].ToString();
 
                 iOperate = 1;
                 tC_WTInfo.SelectedTab = tp_WTSetting;

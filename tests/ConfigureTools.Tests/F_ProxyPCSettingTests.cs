@@ -68,6 +68,8 @@ namespace ConfigureTools.Tests
                 for (int i = 0; i < 4; i++)
                 {
                     TextBox part = Find<TextBox>(form, "tb_PCIP" + (i + 1));
+                    part.Text = "1a";
+                    Assert.Equal("", part.Text);
                     part.Text = cleared[i];
                     Assert.Equal("", part.Text);
                     part.Text = kept[i];
@@ -102,6 +104,11 @@ namespace ConfigureTools.Tests
 
                 Find<TextBox>(form, "tb_PCIP4").Text = "9";
                 Find<TextBox>(form, "tb_PCName").Text = "新名";
+                Find<TextBox>(form, "tb_PCID").Text = "5x";
+                Assert.Equal("保存失败", Message(Find<Button>(form, "b_Update").PerformClick));
+                Assert.Equal("新名", Find<TextBox>(form, "tb_PCName").Text);
+                Assert.True(Find<Button>(form, "b_Update").Enabled);
+                Find<TextBox>(form, "tb_PCID").Text = "5";
                 Find<Button>(form, "b_Update").PerformClick();
                 Assert.Equal("", Find<TextBox>(form, "tb_PCName").Text);
                 Assert.True(Find<Button>(form, "b_Add").Enabled);
@@ -120,7 +127,7 @@ namespace ConfigureTools.Tests
         }
 
         [Fact]
-        public void Delete_RemovesCurrentRow()
+        public void Delete_RemovesCurrentRow_AndNothingWithoutACurrentCell()
         {
             CommClass comm = TwoPCs();
             using (F_ProxyPCSetting form = Open<F_ProxyPCSetting>())
@@ -129,6 +136,9 @@ namespace ConfigureTools.Tests
                 grid.CurrentCell = grid[1, 1];
                 Find<Button>(form, "b_Delete").PerformClick();
                 Assert.Equal(1, grid.Rows.Count - 1);
+
+                grid.CurrentCell = null;
+                Find<Button>(form, "b_Delete").PerformClick();
             }
             Assert.Equal(1, comm.GetRsCount("proxypcinfo"));
             Assert.Equal(1, comm.GetTableRow("select proxypcid from proxypcinfo")[0]);

@@ -44,7 +44,7 @@ namespace ConfigureTools.Tests
                 Find<TextBox>(form, "tb_WtCount").Text = "abc";
                 Find<TextBox>(form, "tb_Capability").Text = "49.5";
                 Button sure = Find<Button>(form, "b_Sure");
-                sure.PerformClick();
+                Assert.Equal("保存失败", Message(sure.PerformClick));
                 Assert.Equal(0, comm.GetRsCount("wfinfo"));
 
                 Find<TextBox>(form, "tb_WtCount").Text = "33";

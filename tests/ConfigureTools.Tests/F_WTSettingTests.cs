@@ -1,4 +1,5 @@
 using System.Data;
+using System.Reflection;
 using System.Linq;
 using System.Windows.Forms;
 using ZenriRen;
@@ -65,6 +66,14 @@ namespace ConfigureTools.Tests
                 Find<ComboBox>(form, "cb_ProxyPCName").SelectedIndex = 1;
                 Find<Button>(form, "b_AddRec").PerformClick();
                 Assert.Equal("", Find<TextBox>(form, "tb_WTID").Text);
+
+                // 数据库拒绝时提示, 保留输入
+                string con = new IniFileOperation(System.AppDomain.CurrentDomain.BaseDirectory + @"\config.ini").ReadString("Connect", "Connect", "");
+                typeof(F_WTSetting).GetField("comm", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .SetValue(form, new CommClass(con.Replace("Database=scada", "Database=nosuchdb")));
+                Fill(form, "WT02", "2号风机");
+                Assert.Equal("保存失败", Message(Find<Button>(form, "b_AddRec").PerformClick));
+                Assert.Equal("WT02", Find<TextBox>(form, "tb_WTID").Text);
             }
             DataRow row = comm.GetTableRow("select * from wtinfo");
             Assert.Equal(new object[] { "WF02", "WT01", "1号风机", "116.39", "39.91", "7", "2", "3", "T2", "描述" }, row.ItemArray);
@@ -115,6 +124,32 @@ namespace ConfigureTools.Tests
             Assert.Equal("117.5", row["wtlongitude"]);
             Assert.Equal("1", row["proxypcid"]);
             Assert.Equal("1号风机", row["wtname"]);
+        }
+
+        [Fact]
+        public void DoubleClick_DeletedProxyPCLeftEmpty_UpdateWaitsForIt()
+        {
+            CommClass comm = Setup("insert into wtinfo values('WF02', 'WT01', '1号风机', '116.39', '39.91', '7', '9', '3', 'T2', '描述')");
+            using (F_WTSetting form = Open<F_WTSetting>())
+            {
+                TabControl tabs = Find<TabControl>(form, "tC_WTInfo");
+                tabs.SelectedTab = (TabPage)tabs.Controls["tp_WTDataTable"];
+                DataGridView grid = Find<DataGridView>(form, "dg_Show");
+                grid.CurrentCell = grid[1, 0];
+                Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                Assert.Equal("", Find<ComboBox>(form, "cb_ProxyPCName").Text);
+
+                Find<Button>(form, "b_Update").PerformClick();
+                Assert.True(Find<Button>(form, "b_Update").Enabled);
+                Assert.False(Find<Button>(form, "b_AddRec").Enabled);
+                Assert.False(Find<TextBox>(form, "tb_WTID").Enabled);
+                Assert.Equal("9", comm.GetTableRow("select * from wtinfo")["proxypcid"]);
+
+                Find<ComboBox>(form, "cb_ProxyPCName").SelectedIndex = 1;
+                Find<Button>(form, "b_Update").PerformClick();
+                Assert.False(Find<Button>(form, "b_Update").Enabled);
+            }
+            Assert.Equal("2", comm.GetTableRow("select * from wtinfo")["proxypcid"]);
         }
 
         [Fact]

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using ZenriRen;
@@ -57,6 +58,29 @@ namespace ConfigureTools.Tests
                 Raise(box, "OnKeyPress", e);
                 Assert.Equal(refused.IndexOf(c) >= 0, e.Handled);
             }
+        }
+
+        /// <summary>
+        /// 执行 action, 关闭其间弹出的消息框 (Mono 的 MessageBoxForm), 返回消息文字, 没有弹出时为 null
+        /// </summary>
+        public static string Message(Action action)
+        {
+            string text = null;
+            using (Timer timer = new Timer())
+            {
+                timer.Interval = 50;
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                    {
+                        text = (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+                        box.Close();
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return text;
         }
 
         public static void Raise(object target, string method, EventArgs e)

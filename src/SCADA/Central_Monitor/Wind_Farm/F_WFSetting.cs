@@ -40,7 +40,7 @@ namespace ZenriRen.SCADA.Central_Monitor
                        + ", remarkinfo = @remarkinfo, wfadress = @wfadress"
                        + ", wfcommander = @wfcommander, wfcontrolperson = @wfcontrolperson, wtcontrolemail = @wtcontrolemail ";
             }
-            com.RunSql(sql,
+            if (com.RunSql(sql,
                 new NpgsqlParameter("@wfid", tb_WfId.Text),
                 new NpgsqlParameter("@wfname", tb_WfName.Text),
                 new NpgsqlParameter("@wfinvestname", tb_WfInvestName.Text),
@@ -51,7 +51,8 @@ namespace ZenriRen.SCADA.Central_Monitor
                 new NpgsqlParameter("@wfadress", tb_Address.Text),
                 new NpgsqlParameter("@wfcommander", tb_WfLeader.Text),
                 new NpgsqlParameter("@wfcontrolperson", tb_Commander.Text),
-                new NpgsqlParameter("@wtcontrolemail", tb_CommanderEmail.Text));
+                new NpgsqlParameter("@wtcontrolemail", tb_CommanderEmail.Text)) != "0")
+                MessageBox.Show("保存失败");
         }
 
         private void SystemLogtimer_Tick(object sender, EventArgs e)
