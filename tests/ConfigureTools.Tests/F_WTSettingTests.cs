@@ -32,6 +32,19 @@ namespace ConfigureTools.Tests
             Find<RichTextBox>(form, "rtb_WTNarrate").Text = "描述";
         }
 
+        /// <summary>
+        /// 在风机列表页双击第一行, 返回页签控件
+        /// </summary>
+        static TabControl EditFirstTurbine(Form form)
+        {
+            TabControl tabs = Find<TabControl>(form, "tC_WTInfo");
+            tabs.SelectedTab = (TabPage)tabs.Controls["tp_WTDataTable"];
+            DataGridView grid = Find<DataGridView>(form, "dg_Show");
+            grid.CurrentCell = grid[1, 0];
+            Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+            return tabs;
+        }
+
         [Fact]
         public void Shown_FillsListsAndIdsFollowSelection()
         {
@@ -68,9 +81,8 @@ namespace ConfigureTools.Tests
                 Assert.Equal("", Find<TextBox>(form, "tb_WTID").Text);
 
                 // 数据库拒绝时提示, 保留输入
-                string con = new IniFileOperation(System.AppDomain.CurrentDomain.BaseDirectory + @"\config.ini").ReadString("Connect", "Connect", "");
                 typeof(F_WTSetting).GetField("comm", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .SetValue(form, new CommClass(con.Replace("Database=scada", "Database=nosuchdb")));
+                    .SetValue(form, new CommClass(Connect().Replace("Database=scada", "Database=nosuchdb")));
                 Fill(form, "WT02", "2号风机");
                 Assert.Equal("保存失败", Message(Find<Button>(form, "b_AddRec").PerformClick));
                 Assert.Equal("WT02", Find<TextBox>(form, "tb_WTID").Text);
@@ -98,12 +110,7 @@ namespace ConfigureTools.Tests
             CommClass comm = Setup("insert into wtinfo values('WF02', 'WT01', '1号风机', '116.39', '39.91', '7', '2', '3', 'T2', '描述')");
             using (F_WTSetting form = Open<F_WTSetting>())
             {
-                TabControl tabs = Find<TabControl>(form, "tC_WTInfo");
-                tabs.SelectedTab = (TabPage)tabs.Controls["tp_WTDataTable"];
-                DataGridView grid = Find<DataGridView>(form, "dg_Show");
-                grid.CurrentCell = grid[1, 0];
-                Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
-
+                TabControl tabs = EditFirstTurbine(form);
                 Assert.Equal("tp_WTSetting", tabs.SelectedTab.Name);
                 Assert.Equal("WT01", Find<TextBox>(form, "tb_WTID").Text);
                 Assert.False(Find<TextBox>(form, "tb_WTID").Enabled);
@@ -132,11 +139,7 @@ namespace ConfigureTools.Tests
             CommClass comm = Setup("insert into wtinfo values('WF02', 'WT01', '1号风机', '116.39', '39.91', '7', '9', '3', 'T2', '描述')");
             using (F_WTSetting form = Open<F_WTSetting>())
             {
-                TabControl tabs = Find<TabControl>(form, "tC_WTInfo");
-                tabs.SelectedTab = (TabPage)tabs.Controls["tp_WTDataTable"];
-                DataGridView grid = Find<DataGridView>(form, "dg_Show");
-                grid.CurrentCell = grid[1, 0];
-                Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, 0));
+                EditFirstTurbine(form);
                 Assert.Equal("", Find<ComboBox>(form, "cb_ProxyPCName").Text);
 
                 Find<Button>(form, "b_Update").PerformClick();

@@ -12,10 +12,18 @@ namespace ConfigureTools.Tests
     /// </summary>
     public static class TestDb
     {
-        public static CommClass Comm()
+        /// <summary>
+        /// 按窗体的方式读取连接字符串
+        /// </summary>
+        public static string Connect()
         {
             IniFileOperation ini = new IniFileOperation(AppDomain.CurrentDomain.BaseDirectory + @"\config.ini");
-            return new CommClass(ini.ReadString("Connect", "Connect", ""));
+            return ini.ReadString("Connect", "Connect", "");
+        }
+
+        public static CommClass Comm()
+        {
+            return new CommClass(Connect());
         }
 
         /// <summary>
