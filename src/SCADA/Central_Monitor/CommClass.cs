@@ -215,23 +215,23 @@ namespace ZenriRen
         /// <returns>返回int_Count位大小的随机数字符串</returns>
         public string GetRandom(int int_Count)
         {
-            string str_01 = "1";
+            string str_Random = "1";
             for (int i = 0; i < int_Count - 2; i++)
             {
-                str_01 += "0";
+                str_Random += "0";
             }
             Random ro = new Random();
-            str_01 = ro.Next(int.Parse(str_01)).ToString();
+            str_Random = ro.Next(int.Parse(str_Random)).ToString();
 
-            int count_01 = int_Count - str_01.Length;
-            if (count_01 > 0)
+            int int_ZeroCount = int_Count - str_Random.Length;
+            if (int_ZeroCount > 0)
             {
-                for (int i = 0; i < count_01; i++)
+                for (int i = 0; i < int_ZeroCount; i++)
                 {
-                    str_01 += "0";
+                    str_Random += "0";
                 }
             }
-            return str_01;
+            return str_Random;
         }
 
         public string GetDateRandom(int int_Count)
@@ -302,8 +302,8 @@ namespace ZenriRen
         //得到父目录
         public string GetTreeParentId(string str_Location)
         {
-            string str_02 = str_Location.Substring(0, str_Location.Length - 1);
-            return str_Location.Substring(0, str_Location.Length - (GetLastStr(str_02, "_") + "_").Length);
+            string str_TrimmedLocation = str_Location.Substring(0, str_Location.Length - 1);
+            return str_Location.Substring(0, str_Location.Length - (GetLastStr(str_TrimmedLocation, "_") + "_").Length);
         }
 
         /// <summary>
@@ -331,14 +331,14 @@ namespace ZenriRen
         //取年月日时分秒+随机数
         public string GetDataRandom()
         {
-            string str_20051210321762;
-            str_20051210321762 = DateTime.Now.ToString();
-            str_20051210321762 = str_20051210321762.Replace(":", "");
-            str_20051210321762 = str_20051210321762.Replace("-", "");
-            str_20051210321762 = str_20051210321762.Replace(" ", "");
+            string str_DateRandom;
+            str_DateRandom = DateTime.Now.ToString();
+            str_DateRandom = str_DateRandom.Replace(":", "");
+            str_DateRandom = str_DateRandom.Replace("-", "");
+            str_DateRandom = str_DateRandom.Replace(" ", "");
             Random roo = new Random();
-            str_20051210321762 = str_20051210321762 + roo.Next(100000);
-            return str_20051210321762;
+            str_DateRandom = str_DateRandom + roo.Next(100000);
+            return str_DateRandom;
         }
 
         /// <summary>
