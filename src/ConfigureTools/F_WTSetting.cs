@@ -206,7 +206,7 @@ namespace ZenriRen.SCADA.Central_Monitor
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.Message.ToString());
+                MessageBox.Show(exp.Message);
             }
         }
 
@@ -218,14 +218,14 @@ namespace ZenriRen.SCADA.Central_Monitor
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.Message.ToString());
+                MessageBox.Show(exp.Message);
             }
 
         }
 
         private void eJudgeChar(object sender, KeyPressEventArgs e)
         {
-            if ((e.KeyChar >= 0x30 && e.KeyChar <= 0x39) || e.KeyChar == 0x2e || e.KeyChar == 0x08 || e.KeyChar == 0x0d)
+            if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == '\b' || e.KeyChar == '\r')
                 e.Handled = false;
             else
                 e.Handled = true;
@@ -240,7 +240,7 @@ namespace ZenriRen.SCADA.Central_Monitor
             }
             catch (Exception exp)
             {
-                MessageBox.Show(exp.Message.ToString());
+                MessageBox.Show(exp.Message);
             }
             b_AddRec.Enabled = true;
             b_Update.Enabled = false;

@@ -117,7 +117,7 @@ namespace ZenriRen.SCADA.Central_Monitor
         /// </summary>
         private void eJudgeChar(object sender, KeyPressEventArgs e)
         {
-            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == (char)8 || e.KeyChar == (char)13))
+            if (!((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '\b' || e.KeyChar == '\r'))
                 //判断输入的字符是否为数字、退格或回车
                 e.Handled = true; //丢弃其他字符的输入
             else e.Handled = false;
