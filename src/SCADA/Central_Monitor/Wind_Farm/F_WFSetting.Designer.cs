@@ -66,7 +66,7 @@ namespace ZenriRen.SCADA.Central_Monitor
             // 
             this.WFSettingtimer.Enabled = true;
             this.WFSettingtimer.Interval = 1000;
-            this.WFSettingtimer.Tick += new System.EventHandler(this.SystemLogtimer_Tick);
+            this.WFSettingtimer.Tick += new System.EventHandler(this.WFSettingtimer_Tick);
             // 
             // panel1
             // 

@@ -55,7 +55,7 @@ namespace ZenriRen.SCADA.Central_Monitor
                 MessageBox.Show("保存失败");
         }
 
-        private void SystemLogtimer_Tick(object sender, EventArgs e)
+        private void WFSettingtimer_Tick(object sender, EventArgs e)
         {
             TSL_Time.Text = DateTime.Now.ToString();
         }
